@@ -74,8 +74,7 @@ namespace WindowsFormsApp9.Students_EvtarixDataSet1TableAdapters
     {
         public enum UpdateOrderOption
         {
-            InsertUpdateDelete = 0,
-            UpdateInsertDelete = 1
+            InsertUpdateDelete = 0
         }
 
         public bool BackupDataSetBeforeUpdate { get; set; }
@@ -92,9 +91,7 @@ namespace WindowsFormsApp9.Students_EvtarixDataSet1TableAdapters
 
         public int UpdateAll(Students_EvtarixDataSet1 dataSet)
         {
-            DataViewRowState[] order = UpdateOrder == UpdateOrderOption.InsertUpdateDelete
-                ? new[] { DataViewRowState.Added, DataViewRowState.ModifiedCurrent, DataViewRowState.Deleted }
-                : new[] { DataViewRowState.ModifiedCurrent, DataViewRowState.Added, DataViewRowState.Deleted };
+            DataViewRowState[] order = { DataViewRowState.Added, DataViewRowState.ModifiedCurrent, DataViewRowState.Deleted };
             int result = 0;
             foreach (DataViewRowState state in order)
             {
